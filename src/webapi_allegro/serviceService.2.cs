@@ -5,40 +5,8 @@ namespace solretro.webapi_allegro {
     using System.Web.Services;
     using System.ComponentModel;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="serviceBinding", Namespace="https://webapi.allegro.pl/service.php")]
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback doAddToWatchListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doBidItemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doCancelBidItemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doCancelRefundFormOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doCancelRefundWarningOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doCancelTransactionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doChangeItemFieldsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doChangePriceItemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doChangeQuantityItemOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doCheckItemDescriptionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doCheckNewAuctionExtOperationCompleted;
-
-        private System.Threading.SendOrPostCallback doCreateItemTemplateOperationCompleted;
-
-        private System.Threading.SendOrPostCallback doFeedbackOperationCompleted;
-
-        private System.Threading.SendOrPostCallback doFeedbackManyOperationCompleted;
-
         public void doAddToWatchListAsync(string sessionId, long[] itemIds, object userState) {
             if ((this.doAddToWatchListOperationCompleted == null)) {
                 this.doAddToWatchListOperationCompleted = new System.Threading.SendOrPostCallback(this.OndoAddToWatchListOperationCompleted);

@@ -1,24 +1,6 @@
 namespace solretro.webapi_allegro {
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>
-        /// One completion callback per operation. Each is created on the first async call of its
-        /// operation and reused after that, so repeated calls do not allocate a new delegate.
-        /// </summary>
-        private System.Threading.SendOrPostCallback doGetFilledPostBuyFormsOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetFreeDeliveryAmountOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetItemFieldsOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetItemTemplatesOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetItemsImagesOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetItemsInfoOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetItemsListOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetMessageToBuyerOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetMyAddressesOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetMyBidItemsOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetMyCurrentShipmentPriceTypeOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetMyDataOperationCompleted;
-        private System.Threading.SendOrPostCallback doGetMyFutureItemsOperationCompleted;
-
-        /// <summary>
         /// Each xSpecified flag decides whether its partner value goes on the wire. When a flag is
         /// false, that element is left out of the request. For example, paymentType 0 with
         /// paymentTypeSpecified false sends no paymentType element at all, which is different from

@@ -2,39 +2,7 @@ namespace solretro.webapi_allegro {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="serviceBinding", Namespace="https://webapi.allegro.pl/service.php")]
     public partial class serviceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback doGetRefundsListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetRefundsReasonsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetRelatedItemsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSellFormAttribsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSellFormFieldsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSellFormFieldsExtOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSellFormFieldsExtLimitOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSellFormFieldsForCategoryOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSellFormFieldsLimitOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSellRatingReasonsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetSessionHandleForWidgetOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetShipmentDataOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetShipmentDataForRelatedItemsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback doGetShipmentPriceTypesOperationCompleted;
         
         /// <remarks/>
         private void OndoGetRefundsDealsOperationCompleted(object arg) {
