@@ -655,5 +655,18 @@ namespace solretro.webapi_allegro {
         public void doAddToWatchListAsync(string sessionId, long[] itemIds) {
             this.doAddToWatchListAsync(sessionId, itemIds, null);
         }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
