@@ -12,8 +12,8 @@ namespace solretro
         private api_magazyn.magazyn service_magazyn = new api_magazyn.magazyn();
         private api_biuro.biuro_rach service_biuro = new api_biuro.biuro_rach();
 
-        private string serwer = "mail.example";
-        private int port = 587;
+        private string serwer = Properties.Settings.Default.smtp_serwer;
+        private int port = Properties.Settings.Default.smtp_port;
         private string login = "SMTP_USER_PLACEHOLDER";
         private string haslo = "SMTP_PASSWORD_PLACEHOLDER";
         private string od = "sms@center.example";
@@ -174,10 +174,10 @@ namespace solretro
         {
             // A trailing separator is forced so that a sibling folder such as "Import2" does not
             // pass as lying inside "Import".
-            string baza = Path.GetFullPath(katalog).TrimEnd('\\') + "\\";
+            string baza = Path.GetFullPath(katalog).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             string pelna = Path.GetFullPath(sciezka);
             return pelna.StartsWith(baza, StringComparison.OrdinalIgnoreCase)
-                || string.Equals(pelna.TrimEnd('\\') + "\\", baza, StringComparison.OrdinalIgnoreCase);
+                || string.Equals(pelna.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, baza, StringComparison.OrdinalIgnoreCase);
         }
 
         public int dbf_odbierz_hurt(string klucz_api, string firma_nip)

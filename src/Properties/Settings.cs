@@ -146,5 +146,23 @@ namespace solretro.Properties {
                 return ((string)(this["solretro_pl_dralara_aura_service_aura_service"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("mail.example")]
+        public string smtp_serwer {
+            get {
+                return ((string)(this["smtp_serwer"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("587")]
+        public int smtp_port {
+            get {
+                return ((int)(this["smtp_port"]));
+            }
+        }
     }
 }
