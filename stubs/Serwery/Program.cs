@@ -10,6 +10,10 @@ namespace Serwery
         public static void Main()
         {
             // Each stub joins here as it is written.
+            new Magazyn().Start();
+            new BiuroRach().Start();
+            new AuraQr().Start();
+            new Smtp().Start();
             Console.WriteLine("stubs listening on 127.0.0.1");
             Thread.Sleep(Timeout.Infinite);
         }
