@@ -21,10 +21,11 @@ namespace solretro {
     {
         
        /// <summary>
-       /// BasicHttpSecurityMode.Transport is used with this address, so it must stay an https
-       /// address. The password change request posts to the same Uri.
+       /// BasicHttpSecurityMode.Transport is used with this address (the setting
+       /// solretro_InfoMonitor_BIG), so it must stay an https address. The password change request
+       /// posts to the same Uri.
        /// </summary>
-       EndpointAddress ea = new EndpointAddress(@"https://wasstt.infomonitor.pl/39D97477-0709-455f-A7C8-6498B600AC5A/ws/BIG");
+       EndpointAddress ea = new EndpointAddress(solretro.Properties.Settings.Default.solretro_InfoMonitor_BIG);
        /// <summary>
        /// These three request parts are fields, not locals. raport_IG fills them in place, so
        /// values set by one call stay on the instance for the next call, unless a later call

@@ -146,5 +146,19 @@ namespace solretro.Properties {
                 return ((string)(this["solretro_pl_dralara_aura_service_aura_service"]));
             }
         }
+        
+        /// <summary>
+        /// The credit bureau's service address. It stays an https address, because the client
+        /// uses BasicHttpSecurityMode.Transport.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://wasstt.infomonitor.pl/39D97477-0709-455f-A7C8-6498B600AC5A/ws/BIG")]
+        public string solretro_InfoMonitor_BIG {
+            get {
+                return ((string)(this["solretro_InfoMonitor_BIG"]));
+            }
+        }
     }
 }
