@@ -824,8 +824,8 @@ namespace solretro {
                 // this call.
                 DaneZapytaniaFin.daneidprzeds.nip = dane_firmy[0];
                 DaneZapytaniaFin.daneidprzeds.regon = dane_firmy[1];
-                DaneZapytaniaFin.daneidprzeds.nazwaskrprzeds = dane_firmy[2];
-                DaneZapytaniaFin.daneidprzeds.nazwapelnaprzeds = dane_firmy[3];
+                DaneZapytaniaFin.daneidprzeds.nazwapelnaprzeds = dane_firmy[2];
+                DaneZapytaniaFin.daneidprzeds.nazwaskrprzeds = dane_firmy[3];
                 DaneZapytaniaFin.daneidprzeds.tin = dane_firmy[4];
             }
 

@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
 
 namespace host
 {
@@ -41,6 +45,13 @@ namespace host
         public static void Main()
         {
             Assembly biblioteka = typeof(solretro.kasa).Assembly;
+            // Over HTTPS the host trusts only the certificate named in App.config (the bureau stand-in's).
+            string certyfikat = ConfigurationManager.AppSettings["certyfikat_big"];
+            if (File.Exists(certyfikat))
+            {
+                string zaufany = new X509Certificate2(certyfikat).GetCertHashString();
+                ServicePointManager.ServerCertificateValidationCallback = (o, c, l, b) => c != null && c.GetCertHashString() == zaufany;
+            }
             var obiekty = new Dictionary<string, object>();
             string linia;
             while ((linia = Console.ReadLine()) != null)

@@ -39,8 +39,9 @@ namespace Serwery
             string klucz = Path.Combine(Katalog, "big.key");
             Wykonaj("openssl", "req -x509 -newkey rsa:2048 -nodes -days 2 -subj /CN=127.0.0.1 -addext subjectAltName=IP:127.0.0.1 -keyout "
                 + klucz + " -out " + Certyfikat);
-            // sh ends socat when this process closes the pipe (Dispose or exit of any kind).
-            front = Process.Start(new ProcessStartInfo("sh", "-c \"socat OPENSSL-LISTEN:8443,bind=127.0.0.1,reuseaddr,fork,cert="
+            // sh ends socat when this process closes the pipe (Dispose or exit of any kind). socat logs
+            // nothing: the readiness probe below would show as a failed handshake.
+            front = Process.Start(new ProcessStartInfo("sh", "-c \"socat -lf /dev/null OPENSSL-LISTEN:8443,bind=127.0.0.1,reuseaddr,fork,cert="
                 + Certyfikat + ",key=" + klucz + ",verify=0 TCP:127.0.0.1:8704 & p=$!; read x; kill $p\"")
             { UseShellExecute = false, RedirectStandardInput = true });
             for (int i = 0; ; i++)
