@@ -14,6 +14,7 @@ namespace Serwery
             new BiuroRach().Start();
             new AuraQr().Start();
             new Smtp().Start();
+            new BigSerwer().Uruchom();
             Console.WriteLine("stubs listening on 127.0.0.1");
             Thread.Sleep(Timeout.Infinite);
         }
