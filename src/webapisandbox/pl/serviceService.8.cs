@@ -591,6 +591,25 @@ namespace solretro.webapisandbox.pl {
         public void doShowUserAsync(string webapiKey, int countryId, long userId, bool userIdSpecified, string userLogin) {
             this.doShowUserAsync(webapiKey, countryId, userId, userIdSpecified, userLogin, null);
         }
+        
+        public void doShowUserAsync(string webapiKey, int countryId, long userId, bool userIdSpecified, string userLogin, object userState) {
+            if ((this.doShowUserOperationCompleted == null)) {
+                this.doShowUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OndoShowUserOperationCompleted);
+            }
+            this.InvokeAsync("doShowUser", new object[] {
+                        webapiKey,
+                        countryId,
+                        userId,
+                        userIdSpecified,
+                        userLogin}, this.doShowUserOperationCompleted, userState);
+        }
+        
+        private void OndoShowUserOperationCompleted(object arg) {
+            if ((this.doShowUserCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.doShowUserCompleted(this, new doShowUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
 
