@@ -218,6 +218,17 @@ namespace solretro
             string kategorie = "";
             try
             {
+                var kategorie_lista = service.doGetCatsData(kraj, version, false, klucz, false, false, out version, out status);
+                foreach (webapisandbox.pl.CatInfoType kat in kategorie_lista)
+                {
+                    id = kat.catId;
+                    nazwa = kat.catName;
+                    parentId = kat.catParent;
+                    pozycja = kat.catPosition;
+                    czy_lisc = kat.catIsLeaf;
+                    // Each record is "id,name,parent,position,leaf;".
+                    kategorie = kategorie + id.ToString() + "," + nazwa + "," + parentId.ToString() + "," + pozycja.ToString() + "," + czy_lisc.ToString() + ";";
+                }
                 return kategorie;
             }
             catch (Exception ex)
@@ -295,6 +306,8 @@ namespace solretro
             string data = "";
             try
             {
+                // The licence end date comes as Unix time.
+                data = Unix_do_DateTime(service.doGetUserLicenceDate(sesja)).ToString();
                 return data;
             }
             catch (Exception ex)
@@ -308,7 +321,15 @@ namespace solretro
             decimal plusy; plusy = 0;
             decimal neutralne; neutralne = 0;
             decimal minusy; minusy = 0;
-            return "";
+            // No try block here: a service error goes to the caller.
+            var komentarze = service.doMyFeedback2(sesja, typ_komentarza, 0, false, 0, false, null);
+            foreach (webapisandbox.pl.MyFeedbackListStruct2 k in komentarze)
+            {
+                if (k.feedbackCommentType == "POS") plusy += 1;
+                if (k.feedbackCommentType == "NEU") neutralne += 1;
+                if (k.feedbackCommentType == "NEG") minusy += 1;
+            }
+            return plusy.ToString() + ";" + neutralne.ToString() + ";" + minusy.ToString();
         }
         //------------------- POBRANIE INFORMACJI O KONCIE ----------------------
         public string pobierz_stan_konta()
@@ -719,15 +740,41 @@ namespace solretro
             long id_aukcji1 = Convert.ToInt64(id_aukcji);
             long[] id_aukcji2 = { id_aukcji1 };
 
-            // The result is built only from the initial empty values, so it is always
-            // "0;;;;;;;;;".
+            // The first buyer of the listing, or the one whose login is nick, fills the fields.
+            // The call is not inside a try block either.
+            var dane_kupujacych = service.doGetPostBuyData(sesja, id_aukcji2, null);
+            foreach (webapisandbox.pl.ItemPostBuyDataStruct aukcja in dane_kupujacych)
+                foreach (webapisandbox.pl.UserPostBuyDataStruct kupujacy in aukcja.usersPostBuyData)
+                {
+                    webapisandbox.pl.UserDataStruct u = kupujacy.userData;
+                    if (nick != "" && u.userLogin != nick) continue;
+                    id = (int)u.userId; login = u.userLogin; email = u.userEmail; imie = u.userFirstName;
+                    nazwisko = u.userLastName; firma = u.userCompany;
+                    adres = u.userAddress; kod_pocztowy = u.userPostcode;
+                    miasto = u.userCity; numer = u.userPhone;
+                    break;
+                }
+            // With no matching buyer the result is "0;;;;;;;;;".
             string wszystko = id.ToString() + ";" + login + ";" + email + ";" + imie + ";" + nazwisko + ";" +
                               firma + ";" + adres + ";" + kod_pocztowy + ";" + miasto + ";" + numer;
             return wszystko;
         }
         public string pobierz_liste_ocen()
         {
-            return "";
+            string oceny = "";
+            try
+            {
+                var powody = service.doGetSellRatingReasons(klucz, kraj);
+                foreach (webapisandbox.pl.SellRatingInfoStruct powod in powody)
+                {
+                    oceny = oceny + powod.sellRatingId.ToString() + "," + powod.sellRatingName + ";";
+                }
+                return oceny;
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
         }
         public int wystaw_komentarz(string numer_aukcji, int szablon_pozytywny, int id_uzytkownika, string komentarz,
             string typ_komentarza, int strona, int jeden, int dwa, int trzy)
@@ -738,6 +785,13 @@ namespace solretro
             var licznik = 0;
             try
             {
+                // The three ratings go as the answers to the rating reasons 1, 2 and 3; the
+                // feedback id comes back in licznik.
+                var oceny = new webapisandbox.pl.SellRatingEstimationStruct[] {
+                    new webapisandbox.pl.SellRatingEstimationStruct { sellRatingId = 1, sellRatingValue = jeden },
+                    new webapisandbox.pl.SellRatingEstimationStruct { sellRatingId = 2, sellRatingValue = dwa },
+                    new webapisandbox.pl.SellRatingEstimationStruct { sellRatingId = 3, sellRatingValue = trzy } };
+                licznik = service.doFeedback(sesja, id_aukcji, szablon_pozytywny, true, id_uzytkownika, komentarz, typ_komentarza, strona, oceny);
                 return licznik;
             }
             catch (Exception ex)

@@ -10,6 +10,7 @@ namespace Serwery
         public static void Main()
         {
             // Each stub joins here as it is written.
+            new SandboxSerwer().Start();
             Console.WriteLine("stubs listening on 127.0.0.1");
             Thread.Sleep(Timeout.Infinite);
         }
