@@ -15,6 +15,7 @@ namespace Serwery
             new AuraQr().Start();
             new Smtp().Start();
             new BigSerwer().Uruchom();
+            new SandboxSerwer().Start();
             Console.WriteLine("stubs listening on 127.0.0.1");
             Thread.Sleep(Timeout.Infinite);
         }
