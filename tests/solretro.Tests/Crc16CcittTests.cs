@@ -6,7 +6,7 @@ namespace solretro.Tests
     public class Crc16CcittTests
     {
         [Fact]
-        public void ComputesTheXmodemCheckValueFromZeroAndTheFalseVariantFromFFFF()
+        public void SumaOdZerIOdFFFFDajeZnaneWartosciKontrolne()
         {
             byte[] dane = Encoding.ASCII.GetBytes("123456789");
             Assert.Equal(0x31C3, new Crc16Ccitt(InitialCrcValue.Zeros).ComputeChecksum(dane));

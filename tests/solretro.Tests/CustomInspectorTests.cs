@@ -20,7 +20,7 @@ namespace solretro.Tests
         }
 
         [Fact]
-        public void BeforeSendRequestPrefixesZapiszKomunikatOSAndSavesTheRequest()
+        public void BeforeSendRequestDodajeObsIZapisujeZadanie()
         {
             Message zadanie = Wiadomosc("<zapiszKomunikatOS xmlns=\"urn:os\"><kod>1</kod></zapiszKomunikatOS>");
             Assert.Null(inspektor.BeforeSendRequest(ref zadanie, null));
@@ -30,7 +30,7 @@ namespace solretro.Tests
         }
 
         [Fact]
-        public void AfterReceiveReplyRewritesOnlyZapiszKomunikatOS()
+        public void AfterReceiveReplyZmieniaTylkoZapiszKomunikatOS()
         {
             Message odpowiedz = Wiadomosc("<zapiszKomunikatOS xmlns=\"urn:os\"><kod>2</kod></zapiszKomunikatOS>");
             inspektor.AfterReceiveReply(ref odpowiedz, null);

@@ -16,7 +16,7 @@ namespace solretro.Tests
         }
 
         [Fact]
-        public void PortOtworzThenReadsDateNumberAndVatRates()
+        public void PortOtworzPozwalaCzytacDateNumerIStawki()
         {
             Assert.Equal(0, drukarka.port_otworz(3));
             Assert.Equal(DateTime.Now.ToString("yyyy.MM.dd"), drukarka.pobierz_date());
@@ -25,7 +25,7 @@ namespace solretro.Tests
         }
 
         [Fact]
-        public void ReceiptWithDiscountAndBuyerNipIsPrintedAndClosesThePort()
+        public void ParagonZRabatemINipemJestDrukowanyIZamykaPort()
         {
             drukarka.port_otworz(3);
             Assert.Equal(0, drukarka.paragon_start());
@@ -41,7 +41,7 @@ namespace solretro.Tests
         }
 
         [Fact]
-        public void ReceiptWithoutNipPrintsNoExtraLine()
+        public void ParagonBezNipuNieMaDodatkowejLinii()
         {
             drukarka.port_otworz(3);
             drukarka.paragon_start();
@@ -51,7 +51,7 @@ namespace solretro.Tests
         }
 
         [Fact]
-        public void NipLineIsErasedOnlyAfterASuccessfulClose()
+        public void LiniaNipJestKasowanaTylkoPoUdanymZamknieciu()
         {
             Assert.NotEqual(0, drukarka.paragon_zakoncz("", "111"));
 
@@ -69,7 +69,7 @@ namespace solretro.Tests
         }
 
         [Fact]
-        public void InvoiceHeaderDependsOnProtocol()
+        public void NaglowekFakturyZalezyOdProtokolu()
         {
             drukarka.port_otworz(3);
             Assert.Equal(0, drukarka.faktura_start("FV/1", "5260250274", "Firma", "Polna 1", "Warszawa", "2026.12.20", "przelew"));

@@ -7,13 +7,13 @@ namespace solretro.Tests
         private readonly kasa kasa = new kasa();
 
         [Fact]
-        public void SumaKontrolnaIsCcittFromZeroLowByteFirst()
+        public void SumaKontrolnaToCcittOdZeraMlodszyBajtPierwszy()
         {
             Assert.Equal("C3 31", kasa.suma_kontrolna("31 32 33 34 35 36 37 38 39"));
         }
 
         [Fact]
-        public void KomendaOnAClosedPortFailsAndClearsTheReply()
+        public void KomendaNaZamknietymPorcieZawodziICzysciOdpowiedz()
         {
             kasa.odpowiedz = "56 01 00";
             Assert.False(kasa.komenda("10 02 00 00 10 03"));
@@ -21,7 +21,7 @@ namespace solretro.Tests
         }
 
         [Fact]
-        public void OdczytOdpowiedziDecodesTheReplyToTheLastCommand()
+        public void OdczytOdpowiedziDekodujeOdpowiedzNaOstatniRozkaz()
         {
             kasa.odczyt_daty();
             kasa.odpowiedz = "10 02 00 00 12 00 03 00 0F 00 42 1A 42 0C 56 0D 00 7E 21 10 03 ";
@@ -43,7 +43,7 @@ namespace solretro.Tests
         [InlineData("8E 03", "910")]
         [InlineData("48 03", "840")]
         [InlineData("49 03", "841")]
-        public void ExecutionErrorCodesComeBackAsTheResult(string kod, string wynik)
+        public void KodyBleduWykonaniaWracajaJakoWynik(string kod, string wynik)
         {
             kasa.odczyt_daty();
             kasa.odpowiedz = "10 02 00 00 10 00 04 00 FF 00 56 01 00 56 00 00 56 " + kod + " 56 00 00 1C 7B 10 03 ";
