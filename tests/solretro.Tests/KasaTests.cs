@@ -18,6 +18,7 @@ namespace solretro.Tests
             kasa.odpowiedz = "56 01 00";
             Assert.False(kasa.komenda("10 02 00 00 10 03"));
             Assert.Equal("", kasa.odpowiedz);
+            Assert.True(kasa.zamknij_port());
         }
 
         [Fact]
