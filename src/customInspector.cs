@@ -51,9 +51,9 @@ namespace solretro
             // element is written exactly with this spacing and a default xmlns; any other form
             // passes through unchanged.
             xml_tmp = xml_tmp.Replace("<zapiszKomunikatOS xmlns=", "<obs:zapiszKomunikatOS xmlns:obs=");
-            // This also matches any other text containing "/zapiszKomunikatOS", not only closing
-            // tags.
-            xml_tmp = xml_tmp.Replace("/zapiszKomunikatOS", "/obs:zapiszKomunikatOS");
+            // Only the exact closing tag matches, so a longer name such as
+            // zapiszKomunikatOSResponse or an action URI ending in the name stays as it is.
+            xml_tmp = xml_tmp.Replace("</zapiszKomunikatOS>", "</obs:zapiszKomunikatOS>");
             doc.LoadXml(xml_tmp);
         }
         

@@ -39,6 +39,10 @@ namespace solretro.Tests
             Message inna = Wiadomosc("<inna xmlns=\"urn:os\"><kod>3</kod></inna>");
             inspektor.AfterReceiveReply(ref inna, null);
             Assert.Equal("<inna xmlns=\"urn:os\"><kod>3</kod></inna>", Body(inna));
+
+            Message wynik = Wiadomosc("<zapiszKomunikatOSResponse xmlns=\"urn:os\"><kod>4</kod></zapiszKomunikatOSResponse>");
+            inspektor.AfterReceiveReply(ref wynik, null);
+            Assert.Equal("<zapiszKomunikatOSResponse xmlns=\"urn:os\"><kod>4</kod></zapiszKomunikatOSResponse>", Body(wynik));
         }
     }
 }
