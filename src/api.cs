@@ -186,15 +186,15 @@ namespace solretro
             {
                 firma_nip = firma_nip.Replace("-", "");
                 firma_nip = firma_nip.Replace(" ", "");
-                // One download runs per branch name listed by the accounting service, and its
-                // per-branch 0 or 1 result is discarded, so this returns 1 even when some branches
-                // fail.
+                // One download runs per branch name listed by the accounting service. Every branch
+                // is tried, and the result is 0 when any of them fails.
+                int wynik = 1;
                 string[] hurt_export=sprawdz_filie_biuro(klucz_api, firma_nip).Split(';');
                 foreach(string filia in hurt_export)
                 {
-                    dbf_odbierz_export(klucz_api, firma_nip, filia);
+                    if (dbf_odbierz_export(klucz_api, firma_nip, filia) == 0) wynik = 0;
                 }
-                return 1;
+                return wynik;
             }
             catch
             {
@@ -234,6 +234,11 @@ namespace solretro
             }
             catch
             { return 0; }
+            finally
+            {
+                email_mail.Dispose();
+                Smtp.Dispose();
+            }
         }
     }
 }

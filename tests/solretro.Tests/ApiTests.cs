@@ -109,6 +109,13 @@ namespace solretro.Tests
             Assert.Equal("ok", File.ReadAllText(Path.Combine(nip, "sklep", "hab.imp")).Trim());
             Assert.Equal("tresc b.dbf", File.ReadAllText(Path.Combine(nip, "hurtownia", "b.dbf")));
             Assert.False(File.Exists(Path.Combine(nip, "hurtownia", "hab.imp")));
+
+            // A branch whose file can't be written makes the result 0; the other branches still come.
+            File.Delete(Path.Combine(nip, "sklep", "a.dbf"));
+            File.Delete(Path.Combine(nip, "hurtownia", "b.dbf"));
+            Directory.CreateDirectory(Path.Combine(nip, "hurtownia", "b.dbf"));
+            Assert.Equal(0, a.dbf_odbierz_hurt(klucz, "3334445566"));
+            Assert.True(File.Exists(Path.Combine(nip, "sklep", "a.dbf")));
         }
 
         [Fact]
