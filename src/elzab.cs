@@ -156,9 +156,9 @@ namespace solretro
             }
             ile = ile.Replace(",", "");
             int  ilosc_local = Convert.ToInt32(ile);
-            // Only dots are removed from the price, so "2,54" with a comma throws in
-            // Convert.ToInt32.
-            cena = cena.Replace(".", "");
+            // The decimal dot or comma is removed from the price, so "2,54" and "2.54" both give
+            // 254.
+            cena = cena.Replace(".", "").Replace(",", "");
             int  cena_int = Convert.ToInt32(cena);
             ret = this.serwis._pReceiptItemEx(ktora, towar_nazwa, stawka_vat, rabat_is, ilosc_local, 
                 cena_dziesietne_local, jedn_miary, cena_int);
@@ -205,16 +205,13 @@ namespace solretro
                 this.serwis._ReceiptEnd(0);
             else
                 this.serwis._ReceiptEnd(Convert.ToInt32(rabat));
+            // The extra NIP line is erased while the port is still open, so it does not print
+            // again on the next receipt.
+            if (wydrukuj == true)
+                this.serwis._EraseLines();
             // The serial connection is closed after every receipt, so port_otworz must run again
             // before the next one.
             ret = this.serwis._CommunicationEnd();
-            if (ret == 0)
-            {
-                // The extra NIP line is erased only after a successful close, so a failed close
-                // leaves it stored for the next receipt.
-                if (wydrukuj == true)
-                    this.serwis._EraseLines();
-            }
             return ret;
         }
     }

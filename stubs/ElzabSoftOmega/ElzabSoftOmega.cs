@@ -113,6 +113,7 @@ namespace ElzabSoftOmega
         /// <summary>Stores an extra line printed under every receipt until _EraseLines.</summary>
         public int _pFillLines(int numer_linii, string tekst, ref int ile_linii)
         {
+            if (!komunikacja) return BrakKomunikacji;
             linie_dodatkowe.Add(tekst);
             ile_linii = linie_dodatkowe.Count;
             return 0;
@@ -120,6 +121,7 @@ namespace ElzabSoftOmega
 
         public int _EraseLines()
         {
+            if (!komunikacja) return BrakKomunikacji;
             linie_dodatkowe.Clear();
             return 0;
         }

@@ -30,7 +30,7 @@ namespace solretro.Tests
             drukarka.port_otworz(3);
             Assert.Equal(0, drukarka.paragon_start());
             Assert.Equal(0, drukarka.pozycja_dodaj(1, "Chleb", 0, "1,50", "kg", "4.20", "0.20"));
-            Assert.Equal(0, drukarka.pozycja_dodaj(2, "Mleko", 1, "2", "szt", "3.10", "0"));
+            Assert.Equal(0, drukarka.pozycja_dodaj(2, "Mleko", 1, "2", "szt", "3,10", "0"));
             Assert.Equal(0, drukarka.paragon_zakoncz("", "5260250274"));
 
             Assert.Equal(new List<string> { "PARAGON FISKALNY", "Chleb 1.5 kg x 4.20 = 6.30 A", "Rabat 0.20",
@@ -51,7 +51,7 @@ namespace solretro.Tests
         }
 
         [Fact]
-        public void LiniaNipJestKasowanaTylkoPoUdanymZamknieciu()
+        public void LiniaNipJestKasowanaPrzedZamknieciemPortu()
         {
             Assert.NotEqual(0, drukarka.paragon_zakoncz("", "111"));
 
@@ -64,7 +64,7 @@ namespace solretro.Tests
             drukarka.pozycja_dodaj(1, "Chleb", 0, "1", "szt", "4.20", "0");
             drukarka.paragon_zakoncz();
 
-            Assert.Equal(new[] { "NIP: 111", "NIP: 222" }, Wydruki()[0].GetRange(3, 2));
+            Assert.Equal(new List<string> { "PARAGON FISKALNY", "Chleb 1 szt x 4.20 = 4.20 A", "SUMA PLN 4.20", "NIP: 222" }, Wydruki()[0]);
             Assert.Equal(3, Wydruki()[1].Count);
         }
 
