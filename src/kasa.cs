@@ -317,6 +317,18 @@ namespace solretro
                     case 159:
                         znak_tymcz = "ź";
                         break;
+                    case 140:
+                        znak_tymcz = "Ś";
+                        break;
+                    case 156:
+                        znak_tymcz = "ś";
+                        break;
+                    case 209:
+                        znak_tymcz = "Ń";
+                        break;
+                    case 241:
+                        znak_tymcz = "ń";
+                        break;
                     default:
                         znak_tymcz = char.ConvertFromUtf32(Convert.ToInt32(split_one));
                         break;
@@ -553,13 +565,13 @@ namespace solretro
                         try
                         {
                             naglowek_1 = odpowiedz.Remove(0, odpowiedz.IndexOf("53") + 3);
-                            // A string field ends at its "00" terminator. A missing terminator
-                            // throws, and the empty catch leaves that line empty.
+                            // A string field ends at its "00" terminator. An empty line or a missing
+                            // terminator throws, and the catch leaves that line empty.
                             naglowek_1 = naglowek_1.Remove(naglowek_1.IndexOf("00") - 1);
                             string[] split_nagl1 = naglowek_1.Split(new Char[] { ' ' });
                             naglowek_1 = zamiana_hex_to_nazwa(split_nagl1);
                         }
-                        catch { }
+                        catch { naglowek_1 = ""; }
 
 
                         string naglowek_2="";
@@ -574,7 +586,7 @@ namespace solretro
                             string[] split_nagl2 = naglowek_2.Split(new Char[] { ' ' });
                             naglowek_2 = zamiana_hex_to_nazwa(split_nagl2);
                         }
-                        catch { }
+                        catch { naglowek_2 = ""; }
 
                         wynik = naglowek_1+"^"+naglowek_2;
                         break;
@@ -591,7 +603,7 @@ namespace solretro
                             string[] split_nagl3 = naglowek_3.Split(new Char[] { ' ' });
                             naglowek_3 = zamiana_hex_to_nazwa(split_nagl3);
                         }
-                        catch { }
+                        catch { naglowek_3 = ""; }
                         string naglowek_4="";
                         try
                         {
@@ -602,7 +614,7 @@ namespace solretro
                             string[] split_nagl4 = naglowek_4.Split(new Char[] { ' ' });
                             naglowek_4 = zamiana_hex_to_nazwa(split_nagl4);
                         }
-                        catch { }
+                        catch { naglowek_4 = ""; }
                         string naglowek_5="";
                         try
                         {
@@ -615,7 +627,7 @@ namespace solretro
                             string[] split_nagl5 = naglowek_5.Split(new Char[] { ' ' });
                             naglowek_5 = zamiana_hex_to_nazwa(split_nagl5);
                         }
-                        catch { }
+                        catch { naglowek_5 = ""; }
 
                         wynik = naglowek_3 + "^" + naglowek_4 + "^" + naglowek_5;
                         break;
@@ -703,9 +715,10 @@ namespace solretro
                 string hex4 = "42 01";
                 string skrot = wolny_rek + hex3a + hex3b + hex4;
 
-                komenda(ramka("04 00", "28 0A", skrot));
+                // The record number comes back only when the command was sent; otherwise 0.
+                if (!komenda(ramka("04 00", "28 0A", skrot))) ret_value = 0;
             }
-            catch { }
+            catch { ret_value = 0; }
             return ret_value;
         }
         #endregion
@@ -788,7 +801,8 @@ namespace solretro
             string pole4 = cena_AR.Remove(0, 6).Remove(2);
             string pole5 = cena_AR.Remove(0, 8).Remove(2);
             string pole6 = cena_AR.Remove(0, 10);
-            string skrot = pole1 + " " + pole2 + " " + pole3 + " " + pole4 + " " + pole5 + " " + pole6;
+            // A price byte equal to 10 is doubled, as in towary_dodaj.
+            string skrot = (pole1 + " " + pole2 + " " + pole3 + " " + pole4 + " " + pole5 + " " + pole6).Replace("10", "10 10");
 
             string hex1a = "56 " + hex1;
             string hex2 = "4E " + skrot;
@@ -887,17 +901,18 @@ namespace solretro
                     + " " + hex3f + " " + hex3g + " " + hex7b + " " + hex7e + " " + hex7f + " " + hex7g + " " + hex7h + " " +
                     hex8 + " " + hex9;
 
-                // The field count here is "10 10 00", which is an escaped 0x10, meaning 16 fields.
-                komenda(ramka("10 10 00", "34 08", skrot));
+                // The data above holds 17 fields, so the field count is "11 00".
+                if (!komenda(ramka("11 00", "34 08", skrot))) ret_value = 0;
             }
-            catch { }
+            catch { ret_value = 0; }
             return ret_value;
         }
 
 
         /// <summary>
         /// The value is written as two little-endian bytes. For example, 300 becomes "2C 01".
-        /// Values above 65535 give more than four digits and misplace the split.
+        /// Values above 65535 give more than four digits and misplace the split. A byte equal to
+        /// 10 is doubled, as everywhere in the frame: 16 becomes "10 10 00".
         /// </summary>
         private string dec_to_hex(int decValue)
         {
@@ -906,7 +921,7 @@ namespace solretro
             string id_towaru1 = hexValue.Remove(2);
             string id_towaru2 = hexValue.Remove(0, 2);
             hexValue = id_towaru2 + " " + id_towaru1;
-            return hexValue;
+            return hexValue.Replace("10", "10 10");
         }
 
         /// <summary>
@@ -934,7 +949,8 @@ namespace solretro
         public void raport_dobowy()
         {
             // The report date is sent as day, month, year low byte, year high byte, hour and
-            // minute, taken from the local clock.
+            // minute, taken from the local clock. A byte equal to 10 (day, hour or minute 16) is
+            // doubled.
             string hex1 = System.DateTime.Today.Day.ToString("X2"); 
             string hex2 = System.DateTime.Today.Month.ToString("X2");
             string hex3 = System.DateTime.Now.Hour.ToString("X2");
@@ -950,7 +966,7 @@ namespace solretro
             string pole4 = "42 " + hex3;
             string pole5 = "42 " + hex4;
 
-            string dane = pole1 + " " + pole2 + " " + pole3 + " " + pole4 + " " + pole5 ;
+            string dane = (pole1 + " " + pole2 + " " + pole3 + " " + pole4 + " " + pole5).Replace("10", "10 10");
 
             komenda(ramka("05 00", "8D 04", dane));
         }
@@ -1160,8 +1176,8 @@ namespace solretro
             string suma = suma_kontrolna(do_sumy);
 
             // The frame is start marker, sequence, password, length, field count, command id,
-            // data, CRC and end marker. The CRC bytes themselves are never escaped here.
-            string wynik1 = rozpoczecie.Trim() + wynik3 + pole + " " + suma + " " + "10 03";
+            // data, CRC and end marker. A CRC byte equal to 10 is doubled like any other.
+            string wynik1 = rozpoczecie.Trim() + wynik3 + pole + " " + suma.Replace("10", "10 10") + " " + "10 03";
             return (wynik1);
         }
 

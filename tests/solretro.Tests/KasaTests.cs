@@ -18,6 +18,9 @@ namespace solretro.Tests
             kasa.odpowiedz = "56 01 00";
             Assert.False(kasa.komenda("10 02 00 00 10 03"));
             Assert.Equal("", kasa.odpowiedz);
+            // Nothing was sent, so no record number comes back.
+            Assert.Equal(0, kasa.jednostki_dodaj("szt", "56 05 00"));
+            Assert.Equal(0, kasa.towary_dodaj("Chleb", "56 05 00", "200100000000", 1, "A"));
             Assert.True(kasa.zamknij_port());
         }
 
@@ -36,6 +39,10 @@ namespace solretro.Tests
             kasa.naglowek_odczyt();
             kasa.odpowiedz = "10 02 00 00 1B 00 04 00 12 00 42 00 53 A3 F3 64 9F 00 42 00 53 53 6B 6C 65 70 00 2E 4D 10 03 ";
             Assert.Equal("Łódź^Sklep", kasa.odczyt_odpowiedzi());
+
+            kasa.stopka_odczyt();
+            kasa.odpowiedz = "10 02 00 00 1F 00 06 00 1E 00 42 00 53 8C 9C 00 42 00 53 00 42 00 53 D1 F1 00 2E 4D 10 03 ";
+            Assert.Equal("Śś^^Ńń", kasa.odczyt_odpowiedzi());
         }
 
         [Theory]
