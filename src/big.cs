@@ -143,7 +143,7 @@ namespace solretro {
             if (oznaczenie_kraju == "FR") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.FR; }
             if (oznaczenie_kraju == "GR") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.GR; }
             if (oznaczenie_kraju == "ES") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.ES; }
-            if (oznaczenie_kraju == "NE") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.NE; }            
+            if (oznaczenie_kraju == "NL" || oznaczenie_kraju == "NE") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.NE; }            
             if (oznaczenie_kraju == "IE") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.IE; }
             if (oznaczenie_kraju == "LT") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.LT; }
             if (oznaczenie_kraju == "LU") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.LU; }
@@ -820,8 +820,9 @@ namespace solretro {
             }
             if (forma_prawna == 3)
             {                    
-                // Form 3 sends company identifiers only; no personal block is created for it on
-                // this call.
+                // Form 3 sends company identifiers only; a personal block left by an earlier call
+                // is dropped.
+                DaneZapytaniaFin.daneidkons = null;
                 DaneZapytaniaFin.daneidprzeds.nip = dane_firmy[0];
                 DaneZapytaniaFin.daneidprzeds.regon = dane_firmy[1];
                 DaneZapytaniaFin.daneidprzeds.nazwapelnaprzeds = dane_firmy[2];
@@ -868,7 +869,7 @@ namespace solretro {
                  // This call bypasses the WCF client and posts raw XML to the same endpoint Uri.
                  HttpWebRequest HttpWebRequest = (HttpWebRequest)WebRequest.Create(ea.Uri);
                  HttpWebRequest.Method = "POST";
-                 HttpWebRequest.ContentType = "application/x-www-form-urlencoded";
+                 HttpWebRequest.ContentType = "text/xml; charset=utf-8";
                  HttpWebRequest.Accept = "*/*";
                  // The SOAPAction header is sent as an empty quoted string, that is, two double
                  // quote characters.
@@ -893,11 +894,15 @@ namespace solretro {
                 Stream stream = HttpWebResponse.GetResponseStream();      
             StreamReader reader = new StreamReader(stream);
                 ResponseFromServer = reader.ReadToEnd();
+                reader.Close();
+                HttpWebResponse.Close();
            }
            catch (WebException webEx)
            {
                 // Error statuses from the server also come back as a WebException. Their response
                 // body, for example a SOAP fault, is read and returned to the host as the result.
+                // A failure with no response at all goes to the caller as it is.
+                if (webEx.Response == null) throw;
                 StreamReader httpResponse = new StreamReader(webEx.Response.GetResponseStream());
                 ResponseFromServer = httpResponse.ReadToEnd();
                return ResponseFromServer;        

@@ -11,7 +11,8 @@ namespace solretro.Tests
 
         /// <summary>Calls pobierz_tablica with the rows the host passes and returns row 0's P2.</summary>
         private static string Wykonaj(string operacja, string dokument, string forma = "1", string pesel = "80010112345",
-            string nip = "5260250274", string kwotaZob = "1500", string operator_ = "OPERATOR1", string haslo = "Haslo1", string noweHaslo = "")
+            string nip = "5260250274", string kwotaZob = "1500", string operator_ = "OPERATOR1", string haslo = "Haslo1", string noweHaslo = "",
+            string kraj = "PL", big komponent = null)
         {
             object[] wiersze =
             {
@@ -20,11 +21,11 @@ namespace solretro.Tests
                 new Wiersz("REF-" + dokument),
                 new Wiersz(forma),
                 new Wiersz("Jan", "Kowalski", pesel, "DO", "ABC123456", "00-001", "Warszawa", "Polna", "1", "PL"),
-                new Wiersz(nip, "012345678", "Firma Sp. z o.o.", "Firma", "", "00-002", "Kraków", "Długa", "2", "PL"),
+                new Wiersz(nip, "012345678", "Firma Sp. z o.o.", "Firma", "", "00-002", "Kraków", "Długa", "2", kraj),
                 new Wiersz(dokument, "1", "pożyczka", "PLN", kwotaZob, "500", "30", "10", "1"),
                 new Wiersz(noweHaslo),
             };
-            new big().pobierz_tablica(wiersze);
+            (komponent ?? new big()).pobierz_tablica(wiersze);
             return ((Wiersz)wiersze[0]).P2;
         }
 
@@ -84,6 +85,23 @@ namespace solretro.Tests
             string raport = Wykonaj("5", "RAP" + forma, forma.ToString(), pesel, nip);
             Assert.Contains("<zobow-niebank>", raport);
             Assert.Contains("liczba-zobowiazan=\"2\" suma-zobowiazan=\"3000\" liczba-zaleglosci=\"2\" suma-zaleglosci=\"1000\"", raport);
+        }
+
+        [Fact]
+        public void RaportFirmyPoRaporcieOsobyNaTymSamymObiekcieNieNiesieOsoby()
+        {
+            var komponent = new big();
+            Wykonaj("1", "RAPO", "1", "91000000001", kwotaZob: "1000");
+            Wykonaj("1", "RAPF", "3", nip: "221000002", kwotaZob: "2000");
+            Wykonaj("5", "RAPO", "1", "91000000001", komponent: komponent);
+            string raport = Wykonaj("5", "RAPF", "3", nip: "221000002", komponent: komponent);
+            Assert.Contains("liczba-zobowiazan=\"1\" suma-zobowiazan=\"2000\"", raport);
+        }
+
+        [Fact]
+        public void AdresWHolandiiZKodemNLMaKodKrajuNE()
+        {
+            Assert.Contains("kod-kraju=\"NE\"", Wykonaj("1", "HOL", "3", kraj: "NL"));
         }
 
         [Fact]
