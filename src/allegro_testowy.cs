@@ -269,10 +269,10 @@ namespace solretro
                 string email = doDanychLogowania.userEmail;
                 string tel1 = doDanychLogowania.userPhone;
                 string tel2 = doDanychLogowania.userPhone2;
-                // Calling ToString on a string field throws if the service returns null for it.
-                // That error is caught below and comes back as the exception message.
-                dane = id_uzytkownika.ToString() + ";" + login_uzytkownika.ToString() + ";" + reputacja.ToString() + ";" + imie.ToString() + ";" + nazwisko.ToString() + ";" + nazwisko_panienskie.ToString() + ";" + firma.ToString() + ";" + xkraj.ToString() + ";" + woj.ToString() + ";" + kod.ToString() + ";" + miasto.ToString() + ";" + adres.ToString() + ";" + email.ToString() + ";" +
-                          tel1.ToString() + ";" + tel2.ToString();
+                // A string field that the service leaves null, such as an unset company or second
+                // phone, gives an empty field.
+                dane = id_uzytkownika.ToString() + ";" + login_uzytkownika + ";" + reputacja.ToString() + ";" + imie + ";" + nazwisko + ";" + nazwisko_panienskie + ";" + firma + ";" + xkraj.ToString() + ";" + woj.ToString() + ";" + kod + ";" + miasto + ";" + adres + ";" + email + ";" +
+                          tel1 + ";" + tel2;
                 int status_konta = doDanychLogowania.userSsStatus;
                 int kraj_ur = doDanychLogowania.siteCountryId;
                 int junior_status = doDanychLogowania.userJuniorStatus;
@@ -289,8 +289,8 @@ namespace solretro
                 string regon = companyInfo.companyRegon;
                 string krs = companyInfo.companyKrs;
                 string sort = companyInfo.companyActivitySort;
-                dane2 = nazwa_firmy.ToString() + ";" + nip.ToString() + ";" + typ.ToString() + ";" + nip_firmy.ToString() +
-                        ";" + regon.ToString() + ";" + krs.ToString() + ";" + sort.ToString();
+                dane2 = nazwa_firmy + ";" + nip + ";" + typ + ";" + nip_firmy +
+                        ";" + regon + ";" + krs + ";" + sort;
                 // The three groups are joined with ";", giving 15 + 7 + 7 = 29 fields in this
                 // fixed order.
                 wszystkie_dane = dane + ";" + dane1 + ";" + dane2;
@@ -908,8 +908,9 @@ namespace solretro
                         postBuyFormItQuantity = formularzpozakupowy.postBuyFormItQuantity;
                         postBuyFormItAmount = formularzpozakupowy.postBuyFormItAmount;
                         postBuyFormItTitle = formularzpozakupowy.postBuyFormItTitle;
-                        // Item fields are joined without a separator between items. For example,
-                        // two items give "A;1;5B;2;3".
+                        // Items are separated by ";" like their fields. For example, two items give
+                        // "A;1;5;B;2;3".
+                        if (postBuyFormItTitlefull.Length > 0) postBuyFormItTitlefull += ";";
                         postBuyFormItTitlefull = postBuyFormItTitlefull + postBuyFormItTitle + ";" + postBuyFormItQuantity.ToString() + ";" + postBuyFormItAmount.ToString();
                     }
                     postbuyformid = formularz.postBuyFormId;

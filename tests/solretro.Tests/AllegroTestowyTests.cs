@@ -85,6 +85,7 @@ namespace solretro.Tests
             Assert.Equal(29, pola.Length);
             Assert.Equal("101;sprzedawca;57;Jan;Nowak", string.Join(";", pola.Take(5)));
             Assert.Equal("0000123456;handel", string.Join(";", pola.Skip(27)));
+            Assert.Equal("", pola[14]);
         }
 
         [Fact]
@@ -170,7 +171,7 @@ namespace solretro.Tests
         [Fact]
         public void SprzedaneNowe()
         {
-            Assert.Equal("Ksiazka;1;25;;;kupiec1;;;1;;;5001;;;202;;;^Ksiazka;1;25;;;kupiec2;;;2;;;5002;;;203;;;^", a.pobierz_aukcje_sprzedane_nowe("1002"));
+            Assert.Equal("Ksiazka;1;25;;;kupiec1;;;1;;;5001;;;202;;;^Ksiazka;1;25;Zakladka;2;4;;;kupiec2;;;2;;;5002;;;203;;;^", a.pobierz_aukcje_sprzedane_nowe("1002"));
         }
 
         [Fact]
