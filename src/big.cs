@@ -143,6 +143,7 @@ namespace solretro {
             if (oznaczenie_kraju == "FR") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.FR; }
             if (oznaczenie_kraju == "GR") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.GR; }
             if (oznaczenie_kraju == "ES") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.ES; }
+            // The service's code for the Netherlands is NE; the standard NL is taken as well.
             if (oznaczenie_kraju == "NL" || oznaczenie_kraju == "NE") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.NE; }            
             if (oznaczenie_kraju == "IE") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.IE; }
             if (oznaczenie_kraju == "LT") { DodajIG.danepodm.adrzamkons.kodkraju = kraj = InfoMonitor.TypKodKraju.LT; }

@@ -833,8 +833,8 @@ namespace solretro
                     hex3a = hex3a.Remove(16);
                 }
 
-                // jednostka miary
-                string hex5 = id_jednostki.ToString("X2");
+                // jednostka miary, a byte equal to 10 doubled
+                string hex5 = id_jednostki.ToString("X2").Replace("10", "10 10");
 
                 //cena
                 string hex6a = cena_AR.Remove(2);
