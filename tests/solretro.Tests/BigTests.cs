@@ -85,6 +85,7 @@ namespace solretro.Tests
             string raport = Wykonaj("5", "RAP" + forma, forma.ToString(), pesel, nip);
             Assert.Contains("<zobow-niebank>", raport);
             Assert.Contains("liczba-zobowiazan=\"2\" suma-zobowiazan=\"3000\" liczba-zaleglosci=\"2\" suma-zaleglosci=\"1000\"", raport);
+            Assert.Equal(forma != 1, raport.Contains("nazwa-pelna-przeds=\"Firma Sp. z o.o.\""));
         }
 
         [Fact]
